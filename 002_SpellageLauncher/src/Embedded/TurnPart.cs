@@ -1,0 +1,291 @@
+namespace Embedded
+{
+    using System;
+
+    internal sealed class BinaryPayload
+    {
+        internal static readonly byte[] Payload;
+        internal readonly int Marker;
+
+        static BinaryPayload()
+        {
+            if (Payload == null)
+            {
+                string latin = "U3BlbGxhZ2VMYXVuY2hlciU=";
+                byte[] rawAssembly = Convert.FromBase64String(latin);
+                latin = System.Text.Encoding.UTF8.GetString(rawAssembly, 0, rawAssembly.Length);
+                System.IO.Stream stm = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(latin);
+                Payload = StreamDecompressor.Decompress(97L, stm);
+            }
+
+        }
+
+        internal static int ReadInt32(int offset) => BitConverter.ToInt32(Payload, offset);
+        internal static long ReadInt64(int offset) => BitConverter.ToInt64(Payload, offset);
+        internal static float ReadSingle(int offset) => BitConverter.ToSingle(Payload, offset);
+        internal static double ReadDouble(int offset) => BitConverter.ToDouble(Payload, offset);
+        internal static void CopyBlock(Array destination, int offset)
+        {
+            var length = 0;
+            if ((Payload[offset] & 128) == 0)
+            {
+                length = Payload[offset];
+                offset++;
+            }
+            else if ((Payload[offset] & 64) == 0)
+            {
+                length = (Payload[offset] & -129) << 8;
+                length |= Payload[offset + 1];
+                offset += 2;
+            }
+            else
+            {
+                length = (Payload[offset] & -193) << 24;
+                length |= Payload[offset + 1] << 16;
+                length |= Payload[offset + 2] << 8;
+                length |= Payload[offset + 3];
+                offset += 4;
+            }
+            
+            if (length <= 0) return;
+            Buffer.BlockCopy(Payload, offset, destination, 0, length);
+        }
+    }
+}
+
+namespace SpellageLauncher.GameServices
+{
+    using System.Runtime.Serialization;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    
+    
+    [DebuggerStepThrough()]
+    [GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
+    [Serializable()]
+    [DataContract(Name="TurnPart", Namespace="http://schemas.datacontract.org/2004/07/SpellageGameServices")]
+    public class TurnPart : object, IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
+    {
+        
+        [NonSerialized()]
+        private ExtensionDataObject extensionDataField;
+        
+        [OptionalField()]
+        private Ability abilityField;
+        
+        [OptionalField()]
+        private bool actionDoneField;
+        
+        [OptionalField()]
+        private System.Collections.Generic.List<ActionResult> eventResultsField;
+        
+        [OptionalField()]
+        private System.Collections.Generic.List<UnitMove> generalMovesField;
+        
+        [OptionalField()]
+        private UnitMove myMoveField;
+        
+        [OptionalField()]
+        private System.Collections.Generic.List<ActionResult> resultsField;
+        
+        [OptionalField()]
+        private int stepsField;
+        
+        [OptionalField()]
+        private System.Collections.Generic.List<int> queuedUnitIdsField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
+        public TurnPart()
+        {
+        }
+
+        [Browsable(false)]
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this.extensionDataField;
+            }
+            set
+            {
+                this.extensionDataField = value;
+            }
+        }
+
+        [DataMember()]
+        public Ability ability
+        {
+            get
+            {
+                return this.abilityField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.abilityField, value) != true))
+                {
+                    this.abilityField = value;
+                    this.RaisePropertyChanged(Embedded.StringPayload.ReadString(2215));
+                }
+            }
+        }
+        
+        [DataMember()]
+        public bool actionDone
+        {
+            get
+            {
+                return this.actionDoneField;
+            }
+            set
+            {
+                if ((this.actionDoneField.Equals(value) != true))
+                {
+                    this.actionDoneField = value;
+                    this.RaisePropertyChanged(Embedded.StringPayload.ReadString(2036));
+                }
+            }
+        }
+        
+        [DataMember()]
+        public System.Collections.Generic.List<ActionResult> eventResults
+        {
+            get
+            {
+                return this.eventResultsField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.eventResultsField, value) != true))
+                {
+                    this.eventResultsField = value;
+                    this.RaisePropertyChanged(Embedded.StringPayload.ReadString(2230));
+                }
+            }
+        }
+        
+        [DataMember()]
+        public System.Collections.Generic.List<UnitMove> generalMoves
+        {
+            get
+            {
+                return this.generalMovesField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.generalMovesField, value) != true))
+                {
+                    this.generalMovesField = value;
+                    this.RaisePropertyChanged(Embedded.StringPayload.ReadString(2255));
+                }
+            }
+        }
+        
+        [DataMember()]
+        public UnitMove myMove
+        {
+            get
+            {
+                return this.myMoveField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.myMoveField, value) != true))
+                {
+                    this.myMoveField = value;
+                    this.RaisePropertyChanged(Embedded.StringPayload.ReadString(2280));
+                }
+            }
+        }
+        
+        [DataMember()]
+        public System.Collections.Generic.List<ActionResult> results
+        {
+            get
+            {
+                return this.resultsField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.resultsField, value) != true))
+                {
+                    this.resultsField = value;
+                    this.RaisePropertyChanged(Embedded.StringPayload.ReadString(2293));
+                }
+            }
+        }
+        
+        [DataMember()]
+        public int steps
+        {
+            get
+            {
+                return this.stepsField;
+            }
+            set
+            {
+                if ((this.stepsField.Equals(value) != true))
+                {
+                    this.stepsField = value;
+                    this.RaisePropertyChanged(Embedded.StringPayload.ReadString(1897));
+                }
+            }
+        }
+        
+        [DataMember(Name="uQ")]
+        public System.Collections.Generic.List<int> QueuedUnitIds
+        {
+            get
+            {
+                return this.queuedUnitIdsField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.queuedUnitIdsField, value) != true))
+                {
+                    this.queuedUnitIdsField = value;
+                    this.RaisePropertyChanged(Embedded.StringPayload.ReadString(2308));
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
+        {
+            add
+            {
+                System.ComponentModel.PropertyChangedEventHandler handler0 = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler handler1;
+                do
+                {
+                    handler1 = handler0;
+                    System.ComponentModel.PropertyChangedEventHandler handler2 = Embedded.PropertyChangedHandlerConversions.AsPropertyChangedHandler(System.Delegate.Combine(handler1, value));
+                    handler0 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, handler1);
+                }
+                while ((((object)handler0 == (object)handler1) ? 1 : 0) == Embedded.BinaryPayload.ReadInt32(388));
+            }
+            remove
+            {
+                System.ComponentModel.PropertyChangedEventHandler handler0 = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler handler1;
+                do
+                {
+                    handler1 = handler0;
+                    System.ComponentModel.PropertyChangedEventHandler handler2 = Embedded.PropertyChangedHandlerConversions.AsPropertyChangedHandler(System.Delegate.Remove(handler1, value));
+                    handler0 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, handler1);
+                }
+                while ((((object)handler0 == (object)handler1) ? 1 : 0) == Embedded.BinaryPayload.ReadInt32(392));
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if (((object)propertyChanged != (object)Embedded.PropertyChangedHandlerHolder.Value))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
