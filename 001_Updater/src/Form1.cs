@@ -14,8 +14,8 @@ namespace Updater
 	public class Form1 : Form
 	{
 		private IContainer components = null;
-		private string serverUrl = "http://127.0.0.1";
-		private string alternateServerUrl = "http://192.168.1.2";
+		private string serverUrl = System.Configuration.ConfigurationManager.AppSettings["serverUrl"] ?? "http://127.0.0.1";
+		private string alternateServerUrl = System.Configuration.ConfigurationManager.AppSettings["alternateServerUrl"] ?? "http://192.168.1.2";
 		private XDocument localVersionDoc;
 		private XDocument remoteVersionDoc;
 		private Version currentVersion;
@@ -46,7 +46,7 @@ namespace Updater
 						var temp = pro.First(x => x.ProcessName == "IntraGrid");
 						temp.Kill();
 					}
-					catch (InvalidOperationException)
+					catch (Exception ex) when (ex is InvalidOperationException || ex is Win32Exception)
 					{
 						con = false;
 					}
@@ -85,7 +85,7 @@ namespace Updater
 
 		private void FindUpdate()
 		{
-			if (currentVersion != null && currentVersion.Equals(new Version("1.0.3.8.2")))
+			if (currentVersion != null && currentVersion.Equals(new Version("1.0.3.8")))
 			{
 				var client = new WebClient();
 				try
@@ -304,7 +304,7 @@ namespace Updater
 		}
 		private void Client_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
 		{
-			SetProgress(Convert.ToInt32((Math.Max(downloadedSize + e.BytesReceived, maxReceived) * 100) / totalSize));
+			SetProgress(Convert.ToInt32(Math.Min(100, (Math.Max(downloadedSize + e.BytesReceived, maxReceived) * 100) / totalSize)));
 			if (maxReceived < downloadedSize + e.BytesReceived)
 			{
 				maxReceived = downloadedSize + e.BytesReceived;

@@ -122,6 +122,11 @@ namespace SpellageLauncher
             }
         }
 
+        private void loginTexbox_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            CodeButtonEnable = true;
+        }
+
         /// <summary>
         /// The change button is enabled only for exactly four characters that int.TryParse accepts.
         /// For example, "0042" passes and "12a4" fails.
@@ -171,6 +176,25 @@ namespace SpellageLauncher
                 this.newPassword = Launcher.CalculateHash(PasswordTextBox);
                 this.cWorkerRecovery = new Thread(doWorkRecovery);
                 this.cWorkerRecovery.Start();
+            }
+        }
+
+        private void buttonLabelCode_MouseDown(object sender, MouseButtonEventArgs e)
+        {
+            if (loginTextBox.Text == "")
+            {
+                ErrorLabel = Error.NO_LOGIN;
+                CodeButtonEnable = true;
+            }
+            else
+            {
+                codeButtonLabel.IsEnabled = false;
+                codeButtonLabel.Opacity = 0.4;
+                codeIcon.Opacity = 0.4;
+                errorLabel.Content = "";
+                this.login = LoginTextBox;
+                this.cWorkerCode = new Thread(doWorkCode);
+                this.cWorkerCode.Start();
             }
         }
 

@@ -1,0 +1,212 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Xunit;
+
+namespace Tests
+{
+    // Each test runs the built Updater.exe under mono in its own install folder, against its own
+    // static file server on 127.0.0.1, and ends by id every process that it or the Updater started.
+    public sealed class UpdaterTests : IDisposable
+    {
+        private readonly string install = Path.Combine(Path.GetTempPath(), "updater-" + Guid.NewGuid().ToString("N"));
+        private readonly string server;
+        private readonly Process http;
+        private readonly StringBuilder httpLog = new StringBuilder();
+
+        public UpdaterTests()
+        {
+            server = install + "-server";
+            Directory.CreateDirectory(install);
+            Directory.CreateDirectory(server);
+            foreach (string file in new[] { "Updater.exe", "IntraGrid.exe" })
+            {
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(install, file));
+            }
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            string url = "http://127.0.0.1:" + port;
+            File.WriteAllText(Path.Combine(install, "Updater.exe.config"),
+                "<configuration><appSettings><add key=\"serverUrl\" value=\"" + url + "\" />" +
+                "<add key=\"alternateServerUrl\" value=\"" + url + "\" /></appSettings></configuration>");
+
+            var start = new ProcessStartInfo("python3", "-u -m http.server " + port + " --bind 127.0.0.1")
+            {
+                WorkingDirectory = server,
+                UseShellExecute = false,
+                RedirectStandardError = true,
+                RedirectStandardOutput = true,
+            };
+            http = Process.Start(start);
+            http.ErrorDataReceived += (s, e) => { lock (httpLog) httpLog.AppendLine(e.Data); };
+            http.BeginErrorReadLine();
+            http.BeginOutputReadLine();
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    new TcpClient("127.0.0.1", port).Close();
+                    break;
+                }
+                catch (SocketException) when (i < 100)
+                {
+                    Thread.Sleep(100);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (int pid in IntraGridStarts())
+            {
+                Stop(pid);
+            }
+            Stop(http.Id);
+            Directory.Delete(install, true);
+            Directory.Delete(server, true);
+        }
+
+        private static void Stop(int pid)
+        {
+            try
+            {
+                Process.GetProcessById(pid).Kill();
+            }
+            catch (Exception)
+            {
+            }
+            for (int i = 0; i < 50 && Directory.Exists("/proc/" + pid); i++)
+            {
+                Thread.Sleep(100);
+            }
+        }
+
+        private int Serve(string path, string text)
+        {
+            string full = Path.Combine(server, path);
+            Directory.CreateDirectory(Path.GetDirectoryName(full));
+            File.WriteAllText(full, text);
+            return Encoding.UTF8.GetByteCount(text);
+        }
+
+        private void ServeVersion(string path, string next, params string[] entries)
+        {
+            Serve(path, "<version CurrentVersion=\"" + next + "\">" + string.Concat(entries) + "</version>");
+        }
+
+        private string FileEntry(string name, string text)
+        {
+            return "<File Name=\"" + name + "\" Size=\"" + Serve(name, text) + "\" />";
+        }
+
+        private static string DeleteEntry(string name)
+        {
+            return "<Delete Name=\"" + name + "\" Size=\"0\" />";
+        }
+
+        private void RunUpdater(string localVersion)
+        {
+            File.WriteAllText(Path.Combine(install, "version.xml"), "<version CurrentVersion=\"" + localVersion + "\" />");
+            var updater = Process.Start(new ProcessStartInfo("mono", "Updater.exe") { WorkingDirectory = install, UseShellExecute = false });
+            if (!updater.WaitForExit(60000))
+            {
+                updater.Kill();
+                Assert.True(false, "the Updater did not close");
+            }
+            for (int i = 0; i < 50 && IntraGridStarts().Length == 0; i++)
+            {
+                Thread.Sleep(100);
+            }
+        }
+
+        private int[] IntraGridStarts()
+        {
+            string notes = Path.Combine(install, "intragrid-started.txt");
+            return File.Exists(notes) ? File.ReadAllLines(notes).Select(l => int.Parse(l.Split(' ')[1])).ToArray() : new int[0];
+        }
+
+        private string[] Requests()
+        {
+            lock (httpLog)
+            {
+                return httpLog.ToString().Split('\n').Where(l => l.Contains("\"GET ")).Select(l => l.Split('"')[1].Split(' ')[1]).ToArray();
+            }
+        }
+
+        private string Installed(string name)
+        {
+            string path = Path.Combine(install, name);
+            return File.Exists(path) ? File.ReadAllText(path) : null;
+        }
+
+        [Fact]
+        public void UpdatesThroughEachNextVersionThenLaunches()
+        {
+            File.WriteAllText(Path.Combine(install, "old.txt"), "old");
+            ServeVersion("Update/1.0.0.0/version.xml", "1.0.1.0",
+                FileEntry("a.txt", "a first"), FileEntry("b.txt", "b"), FileEntry("data/c.txt", "c"));
+            ServeVersion("Update/1.0.1.0/version.xml", "1.0.2.0",
+                FileEntry("a.txt", "a second"), DeleteEntry("b.txt"), DeleteEntry("old.txt"));
+            Serve("Update/1.0.2.0/version.xml", "not xml");
+
+            RunUpdater("1.0.0.0");
+
+            string[] requests = Requests();
+            Assert.Equal(1, requests.Count(r => r == "/a.txt"));
+            Assert.Equal("a second", Installed("a.txt"));
+            Assert.Equal("c", Installed("data/c.txt"));
+            Assert.DoesNotContain("/b.txt", requests);
+            Assert.Null(Installed("b.txt"));
+            Assert.Null(Installed("old.txt"));
+            Assert.False(Directory.Exists(Path.Combine(install, "Temp")));
+            Assert.Single(IntraGridStarts());
+        }
+
+        [Fact]
+        public void AlreadyCurrentLaunchesAtOnce()
+        {
+            Serve("a.txt", "a");
+
+            RunUpdater("1.0.2.0");
+
+            Assert.All(Requests(), r => Assert.Equal("/Update/1.0.2.0/version.xml", r));
+            Assert.Null(Installed("a.txt"));
+            Assert.Single(IntraGridStarts());
+        }
+
+        [Fact]
+        public void ClosesARunningIntraGridFirst()
+        {
+            var running = Process.Start(new ProcessStartInfo(Path.Combine(install, "IntraGrid.exe")) { WorkingDirectory = install, UseShellExecute = false });
+            for (int i = 0; i < 50 && IntraGridStarts().Length == 0; i++)
+            {
+                Thread.Sleep(100);
+            }
+
+            RunUpdater("1.0.2.0");
+
+            Assert.True(running.WaitForExit(5000));
+            Assert.Equal(2, IntraGridStarts().Length);
+        }
+
+        [Fact]
+        public void FullDownloadForTheNamedVersion()
+        {
+            ServeVersion("Update/version.xml", "1.0.4.0", FileEntry("a.txt", "a"), FileEntry("data/c.txt", "c"));
+
+            RunUpdater("1.0.3.8");
+
+            Assert.Equal("a", Installed("a.txt"));
+            Assert.Equal("c", Installed("data/c.txt"));
+            Assert.DoesNotContain(Requests(), r => r.StartsWith("/Update/1.0.3.8"));
+            Assert.Single(IntraGridStarts());
+        }
+    }
+}
