@@ -118,7 +118,7 @@ namespace Tests
             if (!updater.WaitForExit(60000))
             {
                 updater.Kill();
-                Assert.True(false, "the Updater did not close");
+                Assert.Fail("the Updater did not close");
             }
             for (int i = 0; i < 50 && IntraGridStarts().Length == 0; i++)
             {
