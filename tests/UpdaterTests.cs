@@ -113,6 +113,7 @@ namespace Tests
 
         private void RunUpdater(string localVersion)
         {
+            int before = IntraGridStarts().Length;
             File.WriteAllText(Path.Combine(install, "version.xml"), "<version CurrentVersion=\"" + localVersion + "\" />");
             var updater = Process.Start(new ProcessStartInfo("mono", "Updater.exe") { WorkingDirectory = install, UseShellExecute = false });
             if (!updater.WaitForExit(60000))
@@ -120,7 +121,12 @@ namespace Tests
                 updater.Kill();
                 Assert.Fail("the Updater did not close");
             }
-            for (int i = 0; i < 50 && IntraGridStarts().Length == 0; i++)
+            WaitForStarts(before + 1);
+        }
+
+        private void WaitForStarts(int count)
+        {
+            for (int i = 0; i < 50 && IntraGridStarts().Length < count; i++)
             {
                 Thread.Sleep(100);
             }
@@ -185,10 +191,7 @@ namespace Tests
         public void ClosesARunningIntraGridFirst()
         {
             var running = Process.Start(new ProcessStartInfo(Path.Combine(install, "IntraGrid.exe")) { WorkingDirectory = install, UseShellExecute = false });
-            for (int i = 0; i < 50 && IntraGridStarts().Length == 0; i++)
-            {
-                Thread.Sleep(100);
-            }
+            WaitForStarts(1);
 
             RunUpdater("1.0.2.0");
 

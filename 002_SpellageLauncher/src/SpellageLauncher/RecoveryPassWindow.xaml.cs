@@ -188,9 +188,7 @@ namespace SpellageLauncher
             }
             else
             {
-                codeButtonLabel.IsEnabled = false;
-                codeButtonLabel.Opacity = 0.4;
-                codeIcon.Opacity = 0.4;
+                CodeButtonEnable = false;
                 errorLabel.Content = "";
                 this.login = LoginTextBox;
                 this.cWorkerCode = new Thread(doWorkCode);
