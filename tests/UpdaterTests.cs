@@ -17,11 +17,12 @@ namespace Tests
         private readonly string install = Path.Combine(Path.GetTempPath(), "updater-" + Guid.NewGuid().ToString("N"));
         private readonly string server;
         private readonly Process http;
-        private readonly StringBuilder httpLog = new StringBuilder();
+        private readonly string httpLog;
 
         public UpdaterTests()
         {
             server = install + "-server";
+            httpLog = install + "-http.log";
             Directory.CreateDirectory(install);
             Directory.CreateDirectory(server);
             foreach (string file in new[] { "Updater.exe", "IntraGrid.exe" })
@@ -37,17 +38,14 @@ namespace Tests
                 "<configuration><appSettings><add key=\"serverUrl\" value=\"" + url + "\" />" +
                 "<add key=\"alternateServerUrl\" value=\"" + url + "\" /></appSettings></configuration>");
 
-            var start = new ProcessStartInfo("python3", "-u -m http.server " + port + " --bind 127.0.0.1")
+            // http.server logs each request to stderr before answering it; written straight to a
+            // file, the log is complete once the Updater has closed.
+            var start = new ProcessStartInfo("sh", "-c \"exec python3 -u -m http.server " + port + " --bind 127.0.0.1 2>'" + httpLog + "' >/dev/null\"")
             {
                 WorkingDirectory = server,
                 UseShellExecute = false,
-                RedirectStandardError = true,
-                RedirectStandardOutput = true,
             };
             http = Process.Start(start);
-            http.ErrorDataReceived += (s, e) => { lock (httpLog) httpLog.AppendLine(e.Data); };
-            http.BeginErrorReadLine();
-            http.BeginOutputReadLine();
             for (int i = 0; ; i++)
             {
                 try
@@ -71,6 +69,7 @@ namespace Tests
             Stop(http.Id);
             Directory.Delete(install, true);
             Directory.Delete(server, true);
+            File.Delete(httpLog);
         }
 
         private static void Stop(int pid)
@@ -140,9 +139,9 @@ namespace Tests
 
         private string[] Requests()
         {
-            lock (httpLog)
+            using (var log = new StreamReader(new FileStream(httpLog, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
             {
-                return httpLog.ToString().Split('\n').Where(l => l.Contains("\"GET ")).Select(l => l.Split('"')[1].Split(' ')[1]).ToArray();
+                return log.ReadToEnd().Split('\n').Where(l => l.Contains("\"GET ")).Select(l => l.Split('"')[1].Split(' ')[1]).ToArray();
             }
         }
 

@@ -216,6 +216,7 @@ namespace SpellageLauncher
                 ErrorLabel = Error.CONNECTION_ERROR;
                 MessageBox.Show(Error.CONNECTION_ERROR);
                 this.Dispatcher.Invoke(new Action(() => { Close(); }), System.Windows.Threading.DispatcherPriority.Send);
+                return;
             }
 
             if (result == (int)GameServices.PassResult.Done)
@@ -255,14 +256,15 @@ namespace SpellageLauncher
             {
                 MessageBox.Show(Error.CONNECTION_ERROR);
                 this.Dispatcher.Invoke(new Action(() => { Close(); }), System.Windows.Threading.DispatcherPriority.Send);
+                return;
             }
 
             // This dialog treats PassResult.Never as a finished recovery: it reports success and
             // closes.
             if (result == (int)GameServices.PassResult.Never)
             {
-                ErrorLabel = Error.RECOVER;                
-                MessageBox.Show(Error.RECOVER);
+                ErrorLabel = string.Format(Error.RECOVER, login);
+                MessageBox.Show(string.Format(Error.RECOVER, login));
                 this.Dispatcher.Invoke(new Action(() => { Close(); }), System.Windows.Threading.DispatcherPriority.Send);
             }
             else if (result == (int)GameServices.PassResult.DoneBefore)
