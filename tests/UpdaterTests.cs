@@ -110,17 +110,30 @@ namespace Tests
             return "<Delete Name=\"" + name + "\" Size=\"0\" />";
         }
 
-        private void RunUpdater(string localVersion)
+        // With answerMessage, clicks OK on the Updater's message box and does not wait for a start.
+        private int RunUpdater(string localVersion, bool answerMessage = false)
         {
             int before = IntraGridStarts().Length;
             File.WriteAllText(Path.Combine(install, "version.xml"), "<version CurrentVersion=\"" + localVersion + "\" />");
             var updater = Process.Start(new ProcessStartInfo("mono", "Updater.exe") { WorkingDirectory = install, UseShellExecute = false });
+            bool clicked = !answerMessage;
+            for (int i = 0; !clicked && i < 300; i++)
+            {
+                var click = Process.Start(new ProcessStartInfo("xdotool", "search --onlyvisible --name ^OK$ mousemove --window %1 5 5 click 1") { UseShellExecute = false });
+                click.WaitForExit();
+                clicked = click.ExitCode == 0;
+                Thread.Sleep(100);
+            }
             if (!updater.WaitForExit(60000))
             {
                 updater.Kill();
                 Assert.Fail("the Updater did not close");
             }
-            WaitForStarts(before + 1);
+            if (!answerMessage)
+            {
+                WaitForStarts(before + 1);
+            }
+            return updater.ExitCode;
         }
 
         private void WaitForStarts(int count)
@@ -171,7 +184,30 @@ namespace Tests
             Assert.Null(Installed("b.txt"));
             Assert.Null(Installed("old.txt"));
             Assert.False(Directory.Exists(Path.Combine(install, "Temp")));
+            Assert.Contains("CurrentVersion=\"1.0.2.0\"", Installed("version.xml"));
             Assert.Single(IntraGridStarts());
+        }
+
+        [Fact]
+        public void AFileDeletedThenAddedAgainIsKept()
+        {
+            File.WriteAllText(Path.Combine(install, "old.txt"), "old");
+            ServeVersion("Update/1.0.0.0/version.xml", "1.0.1.0", DeleteEntry("old.txt"));
+            ServeVersion("Update/1.0.1.0/version.xml", "1.0.2.0", FileEntry("old.txt", "old again"));
+
+            RunUpdater("1.0.0.0");
+
+            Assert.Equal("old again", Installed("old.txt"));
+        }
+
+        [Fact]
+        public void AFailedDownloadClosesWithoutCrashing()
+        {
+            ServeVersion("Update/1.0.0.0/version.xml", "1.0.1.0", "<File Name=\"missing.txt\" Size=\"5\" />");
+
+            Assert.Equal(0, RunUpdater("1.0.0.0", true));
+
+            Assert.Empty(IntraGridStarts());
         }
 
         [Fact]

@@ -45,6 +45,7 @@ namespace Updater
 					{
 						var temp = pro.First(x => x.ProcessName == "IntraGrid");
 						temp.Kill();
+						temp.WaitForExit();
 					}
 					catch (Exception ex) when (ex is InvalidOperationException || ex is Win32Exception)
 					{
@@ -106,7 +107,7 @@ namespace Updater
 					catch
 					{
 						MessageBox.Show("Cannot connect to update server");
-						Close();
+						CloseUpdater();
 						updateThread.Abort();
 					}
 				}
@@ -126,6 +127,7 @@ namespace Updater
 					}
 					currentVersion = new Version(remoteVersionDoc.Root.Attribute("CurrentVersion").Value);
 				}
+				client.Dispose();
 			}
 			else
 			{
@@ -155,6 +157,7 @@ namespace Updater
 							{
 								totalSize += temp.Size;
 							}
+							client.Dispose();
 							break;
 						}
 					}
@@ -194,6 +197,14 @@ namespace Updater
 								break;
 							}
 						}
+						for (int i = 0; i < filesToDelete.Count; i++)
+						{
+							if (temp.FilePath.Equals(filesToDelete[i].FilePath))
+							{
+								filesToDelete.RemoveAt(i);
+								break;
+							}
+						}
 					}
 					filesToDownload.AddRange(v2);
 
@@ -210,6 +221,7 @@ namespace Updater
 					}
 					filesToDelete.AddRange(v4);
 					currentVersion = new Version(remoteVersionDoc.Root.Attribute("CurrentVersion").Value);
+					client.Dispose();
 				}
 			}
 		}
@@ -240,7 +252,7 @@ namespace Updater
 					catch
 					{
 						MessageBox.Show("Cannot connect to update server");
-						Close();
+						CloseUpdater();
 					}
 				}
 			}
@@ -261,7 +273,7 @@ namespace Updater
 				{
 					Directory.CreateDirectory("Temp");
 				}
-				localVersionDoc.Save("Temp/version.xml");
+				localVersionDoc.Save("version.xml");
 				Directory.Delete("Temp", true);
 				var dsa = System.Diagnostics.Process.Start("IntraGrid.exe");
 				CloseUpdater();
@@ -272,11 +284,12 @@ namespace Updater
 
 		private void Client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
 		{
+			((WebClient)sender).Dispose();
 			if (e.Error != null)
 			{
 				MessageBox.Show("Cannot connect to update server");
-				Close();
-				throw e.Error;
+				CloseUpdater();
+				return;
 			}
 			downloadedSize += currentFile.Size;
 			UpdateNew();
