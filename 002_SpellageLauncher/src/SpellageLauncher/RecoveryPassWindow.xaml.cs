@@ -213,6 +213,7 @@ namespace SpellageLauncher
             }
             catch
             {
+                if (client != null) client.Abort();
                 ErrorLabel = Error.CONNECTION_ERROR;
                 MessageBox.Show(Error.CONNECTION_ERROR);
                 this.Dispatcher.Invoke(new Action(() => { Close(); }), System.Windows.Threading.DispatcherPriority.Send);
@@ -254,6 +255,7 @@ namespace SpellageLauncher
             }
             catch
             {
+                if (client != null) client.Abort();
                 MessageBox.Show(Error.CONNECTION_ERROR);
                 this.Dispatcher.Invoke(new Action(() => { Close(); }), System.Windows.Threading.DispatcherPriority.Send);
                 return;

@@ -74,12 +74,11 @@ namespace SpellageLauncher.GameServices {
                 return this.nPField;
             }
             set {
-                // Listeners get the wire name "nP" here, not "PlayerCount", so a handler or
-                // binding that filters on the property name has to match "nP". Assigning the count
-                // it already holds raises nothing.
+                // Listeners get the property name "PlayerCount", not the wire name "nP". Assigning
+                // the count it already holds raises nothing.
                 if ((this.nPField.Equals(value) != true)) {
                     this.nPField = value;
-                    this.RaisePropertyChanged("nP");
+                    this.RaisePropertyChanged("PlayerCount");
                 }
             }
         }
@@ -688,12 +687,11 @@ namespace SpellageLauncher.GameServices {
                 return this.BeXPField;
             }
             set {
-                // As with PlayerCount, the event carries the wire name "BeXP" rather than
-                // "BeastXp". The other three XP setters do the same, so listeners must filter on
-                // "ElXP", "EvXP" and "HuXP" as well.
+                // As with PlayerCount, the event carries the property name "BeastXp" rather than
+                // the wire name "BeXP". The other three XP setters do the same.
                 if ((this.BeXPField.Equals(value) != true)) {
                     this.BeXPField = value;
-                    this.RaisePropertyChanged("BeXP");
+                    this.RaisePropertyChanged("BeastXp");
                 }
             }
         }
@@ -706,7 +704,7 @@ namespace SpellageLauncher.GameServices {
             set {
                 if ((this.ElXPField.Equals(value) != true)) {
                     this.ElXPField = value;
-                    this.RaisePropertyChanged("ElXP");
+                    this.RaisePropertyChanged("ElementalXp");
                 }
             }
         }
@@ -719,7 +717,7 @@ namespace SpellageLauncher.GameServices {
             set {
                 if ((this.EvXPField.Equals(value) != true)) {
                     this.EvXPField = value;
-                    this.RaisePropertyChanged("EvXP");
+                    this.RaisePropertyChanged("EvilXp");
                 }
             }
         }
@@ -732,7 +730,7 @@ namespace SpellageLauncher.GameServices {
             set {
                 if ((this.HuXPField.Equals(value) != true)) {
                     this.HuXPField = value;
-                    this.RaisePropertyChanged("HuXP");
+                    this.RaisePropertyChanged("HumanXp");
                 }
             }
         }

@@ -113,7 +113,7 @@ namespace SpellageLauncher.GameServices {
             set {
                 if ((this.aUIdField.Equals(value) != true)) {
                     this.aUIdField = value;
-                    this.RaisePropertyChanged("aUId");
+                    this.RaisePropertyChanged("UnitId");
                 }
             }
         }
@@ -528,7 +528,7 @@ namespace SpellageLauncher.GameServices {
             set {
                 if ((this.idUField.Equals(value) != true)) {
                     this.idUField = value;
-                    this.RaisePropertyChanged("idU");
+                    this.RaisePropertyChanged("TurnUnitId");
                 }
             }
         }
