@@ -37,19 +37,19 @@ namespace Updater
 			if (!started)
 			{
 				started = true;
-				var pro = System.Diagnostics.Process.GetProcesses();
-				bool con = true;
-				while (con)
+				var processes = System.Diagnostics.Process.GetProcesses();
+				bool searching = true;
+				while (searching)
 				{
 					try
 					{
-						var temp = pro.First(x => x.ProcessName == "IntraGrid");
-						temp.Kill();
-						temp.WaitForExit();
+						var intraGrid = processes.First(x => x.ProcessName == "IntraGrid");
+						intraGrid.Kill();
+						intraGrid.WaitForExit();
 					}
 					catch (Exception ex) when (ex is InvalidOperationException || ex is Win32Exception)
 					{
-						con = false;
+						searching = false;
 					}
 				}
 				updateThread = new Thread(RunUpdate);
@@ -66,7 +66,7 @@ namespace Updater
 			}
 			else
 			{
-				var dsa = System.Diagnostics.Process.Start("IntraGrid.exe");
+				System.Diagnostics.Process.Start("IntraGrid.exe");
 				CloseUpdater();
 			}
 		}
@@ -113,17 +113,10 @@ namespace Updater
 				}
 				if (remoteVersionDoc != null)
 				{
-					var z = remoteVersionDoc.Root.Elements("File").Select(x => new { f = x, n = (string)x.Attribute("Name") }).Select(x => new
+					filesToDownload = remoteVersionDoc.Root.Elements("File").Select(x => new FileEntry((string)x.Attribute("Name"), (long)x.Attribute("Size"))).ToList();
+					foreach (FileEntry file in filesToDownload)
 					{
-						x.f,
-						x.n,
-						s = (long)x.f.Attribute("Size")
-					});
-
-					filesToDownload = z.Select(x => new FileEntry(x.n, x.s)).ToList();
-					foreach (FileEntry temp in filesToDownload)
-					{
-						totalSize += temp.Size;
+						totalSize += file.Size;
 					}
 					currentVersion = new Version(remoteVersionDoc.Root.Attribute("CurrentVersion").Value);
 				}
@@ -153,45 +146,33 @@ namespace Updater
 						}
 						catch
 						{
-							foreach (FileEntry temp in filesToDownload)
+							foreach (FileEntry file in filesToDownload)
 							{
-								totalSize += temp.Size;
+								totalSize += file.Size;
 							}
 							client.Dispose();
 							break;
 						}
 					}
 
-					var z = remoteVersionDoc.Root.Elements("File").Select(x => new { f = x, n = (string)x.Attribute("Name") }).Select(x => new
-					{
-						x.f,
-						x.n,
-						s = (long)x.f.Attribute("Size")
-					});
-					var v3 = remoteVersionDoc.Root.Elements("Delete").Select(x => new { f = x, n = (string)x.Attribute("Name") }).Select(x => new
-					{
-						x.f,
-						x.n,
-						s = (long)x.f.Attribute("Size")
-					});
-					var v2 = z.Select(x => new FileEntry(x.n, x.s));
-					var v4 = v3.Select(x => new FileEntry(x.n, x.s));
-					foreach (var temp in v4)
+					var newFiles = remoteVersionDoc.Root.Elements("File").Select(x => new FileEntry((string)x.Attribute("Name"), (long)x.Attribute("Size")));
+					var deletedFiles = remoteVersionDoc.Root.Elements("Delete").Select(x => new FileEntry((string)x.Attribute("Name"), (long)x.Attribute("Size")));
+					foreach (var file in deletedFiles)
 					{
 						for (int i = 0; i < filesToDownload.Count; i++)
 						{
-							if (temp.FilePath.Equals(filesToDownload[i].FilePath))
+							if (file.FilePath.Equals(filesToDownload[i].FilePath))
 							{
 								filesToDownload.RemoveAt(i);
 								break;
 							}
 						}
 					}
-					foreach (var temp in v2)
+					foreach (var file in newFiles)
 					{
 						for (int i = 0; i < filesToDownload.Count; i++)
 						{
-							if (temp.FilePath.Equals(filesToDownload[i].FilePath))
+							if (file.FilePath.Equals(filesToDownload[i].FilePath))
 							{
 								filesToDownload.RemoveAt(i);
 								break;
@@ -199,27 +180,27 @@ namespace Updater
 						}
 						for (int i = 0; i < filesToDelete.Count; i++)
 						{
-							if (temp.FilePath.Equals(filesToDelete[i].FilePath))
+							if (file.FilePath.Equals(filesToDelete[i].FilePath))
 							{
 								filesToDelete.RemoveAt(i);
 								break;
 							}
 						}
 					}
-					filesToDownload.AddRange(v2);
+					filesToDownload.AddRange(newFiles);
 
-					foreach (var temp in v4)
+					foreach (var file in deletedFiles)
 					{
 						for (int i = 0; i < filesToDelete.Count; i++)
 						{
-							if (temp.FilePath.Equals(filesToDelete[i].FilePath))
+							if (file.FilePath.Equals(filesToDelete[i].FilePath))
 							{
 								filesToDelete.RemoveAt(i);
 								break;
 							}
 						}
 					}
-					filesToDelete.AddRange(v4);
+					filesToDelete.AddRange(deletedFiles);
 					currentVersion = new Version(remoteVersionDoc.Root.Attribute("CurrentVersion").Value);
 					client.Dispose();
 				}
@@ -260,9 +241,9 @@ namespace Updater
 			{
 				if (filesToDelete != null)
 				{
-					foreach (var temp in filesToDelete)
+					foreach (var file in filesToDelete)
 					{
-						File.Delete(temp.FilePath);
+						File.Delete(file.FilePath);
 					}
 				}
 				localVersionDoc = new XDocument();
@@ -275,7 +256,7 @@ namespace Updater
 				}
 				localVersionDoc.Save("version.xml");
 				Directory.Delete("Temp", true);
-				var dsa = System.Diagnostics.Process.Start("IntraGrid.exe");
+				System.Diagnostics.Process.Start("IntraGrid.exe");
 				CloseUpdater();
 				updateThread.Abort();
 			}
@@ -298,8 +279,7 @@ namespace Updater
 		{
 			if (InvokeRequired)
 			{
-				ShutdownCallback h = new ShutdownCallback(CloseUpdater);
-				this.Invoke(h);
+				this.Invoke(new ShutdownCallback(CloseUpdater));
 			}
 			else Close();
 		}
@@ -307,8 +287,7 @@ namespace Updater
 		{
 			if (progressBar1.InvokeRequired)
 			{
-				ProgressCallback b = new ProgressCallback(SetProgress);
-				var temp = this.Invoke(b, value);
+				this.Invoke(new ProgressCallback(SetProgress), value);
 			}
 			else
 			{
