@@ -200,34 +200,34 @@ namespace SpellageLauncher.GameServices
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler handler0 = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler1;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler original;
                 do
                 {
-                    handler1 = handler0;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = Embedded.PropertyChangedHandlerConversions.AsPropertyChangedHandler(System.Delegate.Combine(handler1, value));
-                    handler0 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, handler1);
+                    original = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combined, original);
                 }
-                while ((((object)handler0 == (object)handler1) ? 1 : 0) == Embedded.BinaryPayload.ReadInt32(388));
+                while ((((object)current == (object)original) ? 1 : 0) == Embedded.BinaryPayload.ReadInt32(388));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler handler0 = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler1;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler original;
                 do
                 {
-                    handler1 = handler0;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = Embedded.PropertyChangedHandlerConversions.AsPropertyChangedHandler(System.Delegate.Remove(handler1, value));
-                    handler0 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, handler1);
+                    original = current;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, remaining, original);
                 }
-                while ((((object)handler0 == (object)handler1) ? 1 : 0) == Embedded.BinaryPayload.ReadInt32(392));
+                while ((((object)current == (object)original) ? 1 : 0) == Embedded.BinaryPayload.ReadInt32(392));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName)
         {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
-            if (((object)propertyChanged != (object)Embedded.PropertyChangedHandlerHolder.Value))
+            if ((propertyChanged != null))
             {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
