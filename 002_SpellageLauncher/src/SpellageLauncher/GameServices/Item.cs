@@ -430,14 +430,14 @@ namespace SpellageLauncher.GameServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="bUP")]
-        public int UpgradePoisonLevel {
+        public int UpgradePhysicalLevel {
             get {
                 return this.bUPField;
             }
             set {
                 if ((this.bUPField.Equals(value) != true)) {
                     this.bUPField = value;
-                    this.RaisePropertyChanged("UpgradePoisonLevel");
+                    this.RaisePropertyChanged("UpgradePhysicalLevel");
                 }
             }
         }

@@ -73,16 +73,16 @@ namespace SpellageLauncher.GameServices {
         private int PotionHealthBonusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int UpgradeFField;
+        private int UpgradeFireLevelField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int UpgradeNField;
+        private int UpgradeNatureLevelField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int UpgradePField;
+        private int UpgradePhysicalLevelField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int UpgradeSField;
+        private int UpgradeShadowLevelField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int gemsField;
@@ -412,53 +412,53 @@ namespace SpellageLauncher.GameServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="bUF")]
-        public int UpgradeF {
+        public int UpgradeFireLevel {
             get {
-                return this.UpgradeFField;
+                return this.UpgradeFireLevelField;
             }
             set {
-                if ((this.UpgradeFField.Equals(value) != true)) {
-                    this.UpgradeFField = value;
-                    this.RaisePropertyChanged("UpgradeF");
+                if ((this.UpgradeFireLevelField.Equals(value) != true)) {
+                    this.UpgradeFireLevelField = value;
+                    this.RaisePropertyChanged("UpgradeFireLevel");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="bUN")]
-        public int UpgradeN {
+        public int UpgradeNatureLevel {
             get {
-                return this.UpgradeNField;
+                return this.UpgradeNatureLevelField;
             }
             set {
-                if ((this.UpgradeNField.Equals(value) != true)) {
-                    this.UpgradeNField = value;
-                    this.RaisePropertyChanged("UpgradeN");
+                if ((this.UpgradeNatureLevelField.Equals(value) != true)) {
+                    this.UpgradeNatureLevelField = value;
+                    this.RaisePropertyChanged("UpgradeNatureLevel");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="bUP")]
-        public int UpgradeP {
+        public int UpgradePhysicalLevel {
             get {
-                return this.UpgradePField;
+                return this.UpgradePhysicalLevelField;
             }
             set {
-                if ((this.UpgradePField.Equals(value) != true)) {
-                    this.UpgradePField = value;
-                    this.RaisePropertyChanged("UpgradeP");
+                if ((this.UpgradePhysicalLevelField.Equals(value) != true)) {
+                    this.UpgradePhysicalLevelField = value;
+                    this.RaisePropertyChanged("UpgradePhysicalLevel");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="bUS")]
-        public int UpgradeS {
+        public int UpgradeShadowLevel {
             get {
-                return this.UpgradeSField;
+                return this.UpgradeShadowLevelField;
             }
             set {
-                if ((this.UpgradeSField.Equals(value) != true)) {
-                    this.UpgradeSField = value;
-                    this.RaisePropertyChanged("UpgradeS");
+                if ((this.UpgradeShadowLevelField.Equals(value) != true)) {
+                    this.UpgradeShadowLevelField = value;
+                    this.RaisePropertyChanged("UpgradeShadowLevel");
                 }
             }
         }
@@ -684,10 +684,10 @@ namespace SpellageLauncher.GameServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int BonusCostField;
+        private int BagColumnField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int BonusRatingField;
+        private int BagRowField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private long PlayerItemIdField;
@@ -723,27 +723,27 @@ namespace SpellageLauncher.GameServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="bC")]
-        public int BonusCost {
+        public int BagColumn {
             get {
-                return this.BonusCostField;
+                return this.BagColumnField;
             }
             set {
-                if ((this.BonusCostField.Equals(value) != true)) {
-                    this.BonusCostField = value;
-                    this.RaisePropertyChanged("BonusCost");
+                if ((this.BagColumnField.Equals(value) != true)) {
+                    this.BagColumnField = value;
+                    this.RaisePropertyChanged("BagColumn");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="bR")]
-        public int BonusRating {
+        public int BagRow {
             get {
-                return this.BonusRatingField;
+                return this.BagRowField;
             }
             set {
-                if ((this.BonusRatingField.Equals(value) != true)) {
-                    this.BonusRatingField = value;
-                    this.RaisePropertyChanged("BonusRating");
+                if ((this.BagRowField.Equals(value) != true)) {
+                    this.BagRowField = value;
+                    this.RaisePropertyChanged("BagRow");
                 }
             }
         }
